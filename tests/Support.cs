@@ -161,11 +161,11 @@ namespace Tests
          }
       }
 
-      /// <summary>A copy of web/ whose web.config has `from` replaced by `to`, served by the host program.</summary>
+      /// <summary>A copy of web/ (the exports it holds aside) whose web.config has `from` replaced by `to`, served by the host program.</summary>
       public static WebHost Copy( string from, string to, Action<string> prepare )
       {
          string folder = Path.Combine(Caller.Folder, "web-" + Guid.NewGuid().ToString("N"));
-         foreach ( string file in Directory.GetFiles(Path.Combine(Root, "web"), "*", SearchOption.AllDirectories) )
+         foreach ( string file in Directory.GetFiles(Path.Combine(Root, "web"), "*", SearchOption.AllDirectories).Where(file => !file.EndsWith(".csv")) )
          {
             string copy = Path.Combine(folder, file.Substring(Root.Length + 5));
             Directory.CreateDirectory(Path.GetDirectoryName(copy));
