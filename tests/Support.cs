@@ -136,6 +136,7 @@ namespace Tests
    {
       public static readonly string Root = Path.GetFullPath(Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "..", ".."));
       private readonly Process process;
+      private string copy;
       public readonly int Port;
 
       /// <summary>Started with `command`, whose {0} is the port.</summary>
@@ -161,7 +162,7 @@ namespace Tests
          }
       }
 
-      /// <summary>A copy of web/ (the exports it holds aside) whose web.config has `from` replaced by `to`, served by the host program.</summary>
+      /// <summary>A copy of web/ (the exports it holds aside) whose web.config has `from` replaced by `to`, served by the host program until disposed.</summary>
       public static WebHost Copy( string from, string to, Action<string> prepare )
       {
          string folder = Path.Combine(Caller.Folder, "web-" + Guid.NewGuid().ToString("N"));
@@ -174,7 +175,7 @@ namespace Tests
          string config = Path.Combine(folder, "web.config");
          File.WriteAllText(config, File.ReadAllText(config).Replace(from, to));
          prepare(folder);
-         return new WebHost("mono " + folder + "/bin/Host.exe {0} " + folder);
+         return new WebHost("mono " + folder + "/bin/Host.exe {0} " + folder) { copy = folder };
       }
 
       public HttpResponseMessage Get( string cookie = null )
@@ -199,6 +200,10 @@ namespace Tests
             process.Kill();
          }
          process.WaitForExit();
+         if ( copy != null )
+         {
+            Directory.Delete(copy, true);
+         }
       }
    }
 }

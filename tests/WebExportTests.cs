@@ -78,8 +78,8 @@ namespace Tests
          using ( WebHost unauthorized = WebHost.Copy("int_postventaww_Execute", "another_Execute", copy => folder = copy) )
          {
             Assert.Empty(Lines(unauthorized.Get()));
+            Assert.Empty(Directory.GetFiles(folder, "*.csv"));
          }
-         Assert.Empty(Directory.GetFiles(folder, "*.csv"));
       }
 
       [Fact]
