@@ -479,6 +479,7 @@ namespace GeneXus.Programs {
             A964INT_TotalNeto = P004X2_A964INT_TotalNeto[0];
             n964INT_TotalNeto = P004X2_n964INT_TotalNeto[0];
             AV15TextFileLine = "";
+            AV25VisibleColumnCount = 0;
             S172( ) ;
             if ( returnInSub )
             {
@@ -492,7 +493,7 @@ namespace GeneXus.Programs {
                AV18ColumnsSelector_Column = ((GeneXus.Programs.wwpbaseobjects.SdtWWPColumnsSelector_Column)AV16ColumnsSelector.gxTpr_Columns.Item(AV335GXV2));
                if ( AV18ColumnsSelector_Column.gxTpr_Isvisible )
                {
-                  if ( ! String.IsNullOrEmpty(StringUtil.RTrim( AV15TextFileLine)) )
+                  if ( AV25VisibleColumnCount > 0 )
                   {
                      AV15TextFileLine += ";";
                   }

@@ -36,7 +36,7 @@ namespace Tests
       {
          Db.Reset();
          Db.Row("N1", new { INT_Nombres = "Ana", INT_Correo = "ana@mail.cl", INT_POSTCarAdvisor = (short)1, INT_FechaCreacion = new DateTime(2024, 3, 15), INT_TotalNeto = 1234.5m });
-         Db.Row("N2", new { INT_Nombres = "Andres", INT_Correo = "andres@mail.cl", INT_POSTCarAdvisor = (short)9 });
+         Db.Row("N2", new { INT_Rut = "", INT_Nombres = "Andres", INT_Correo = "andres@mail.cl", INT_POSTCarAdvisor = (short)9 });
          Db.Row("N3", new { INT_Nombres = "Ana", INT_Correo = "ana@other.cl" });
          Db.Row("N4", new { INT_Nombres = "Berta", INT_Correo = "berta@mail.cl" });
          Db.Save("demo", "INT_POSTVENTAWWGridState", Xml.Grid(Xml.Filter("TFINT_NOMBRES", "An"), Xml.Dynamic("INT_CORREO", 1, "mail"), 10, true));
