@@ -43,7 +43,6 @@ namespace GeneXus.Application
       private string physicalPath;
       private readonly Dictionary<string, IGxDataStore> dataStores = new Dictionary<string, IGxDataStore>(StringComparer.OrdinalIgnoreCase);
       private readonly LocalUtil local = new LocalUtil();
-      private string theme = "";
 
       public GxContext( )
       {
@@ -142,9 +141,11 @@ namespace GeneXus.Application
 
       public short nUserReturn { get; set; }
 
+      /// <summary>
+      /// A procedure shows no page, so the theme is not kept.
+      /// </summary>
       public void SetDefaultTheme( string theme )
       {
-         this.theme = theme;
       }
 
       public LocalUtil localUtil
