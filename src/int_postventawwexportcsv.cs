@@ -11,7 +11,6 @@
 using System;
 using System.Web.SessionState;
 using GeneXus.Application;
-using GeneXus.Data;
 using GeneXus.Data.NTier;
 using GeneXus.Encryption;
 using GeneXus.Procedure;

@@ -1,13 +1,5 @@
 using System;
-using GeneXus.Application;
-using GeneXus.Data;
-using GeneXus.Data.NTier;
-using GeneXus.Data.NTier.ADO;
-using GeneXus.Mail;
 using GeneXus.Procedure;
-using GeneXus.Resources;
-using GeneXus.Security;
-using GeneXus.Storage;
 using GeneXus.Utils;
 namespace GeneXus.Programs
 {

@@ -9,15 +9,8 @@
  */
 using System;
 using GeneXus.Utils;
-using GeneXus.Resources;
 using GeneXus.Application;
-using GeneXus.Cache;
-using GeneXus.Data;
 using GeneXus.Procedure;
-using GeneXus.XML;
-using GeneXus.Search;
-using System.Xml.Serialization;
-   using GeneXus.Programs;
 namespace GeneXus.Programs {
 public partial class int_postventawwexportcsv : GXWebProcedure, System.Web.SessionState.IRequiresSessionState
 {

@@ -1,14 +1,5 @@
 using System;
-using GeneXus.Core;
-using System.Web;
-using GeneXus.Application;
-using GeneXus.Metadata;
-using System.Xml.Serialization;
 using GeneXus.Data.NTier;
-using GeneXus.Data.NTier.ADO;
-using GeneXus.XML;
-using GeneXus.Search;
-using GeneXus.Programs;
 using GeneXus.Utils;
 using GeneXus.Procedure;
 namespace GeneXus.Programs {

@@ -1,19 +1,6 @@
 using System;
-using System.Web;
-using System.Web.UI;
-using System.Web.UI.WebControls;
-using System.Web.UI.HtmlControls;
-using System.Data.SqlTypes;
-using GeneXus.Application;
 using GeneXus.Utils;
-using GeneXus.Resources;
-using GeneXus.Search;
-using GeneXus.Cryptography;
-using GeneXus.WebControls;
-using GeneXus.Http;
 using GeneXus.Procedure;
-using GeneXus.XML;
-using System.Xml.Serialization;
 namespace GeneXus.Programs
 {
    public partial class int_postventawwexportcsv : GXWebProcedure, System.Web.SessionState.IRequiresSessionState
