@@ -37,9 +37,8 @@ namespace GeneXus.Programs {
 			{
 				// The new cookie value is the encryption key encrypted with the server key. Its
 				// arguments are an empty path, DateTime.MinValue as expiry, an empty domain and a
-				// secure flag taken from GetHttpSecure. The short result lands in gxcookieaux and
-				// is not read here.
-				this.gxcookieaux = context.SetCookie( "GX_SESSION_ID", Encrypt64( Crypto.GetEncryptionKey(), Crypto.GetServerKey()), "", DateTime.MinValue, "", (short)(context.GetHttpSecure()));
+				// secure flag taken from GetHttpSecure.
+				context.SetCookie( "GX_SESSION_ID", Encrypt64( Crypto.GetEncryptionKey(), Crypto.GetServerKey()), "", DateTime.MinValue, "", (short)(context.GetHttpSecure()));
 			}
 			// The key comes from whatever GX_SESSION_ID holds at this point, decrypted with the
 			// same server key used for encryption above. A cookie written on an earlier request
@@ -100,10 +99,6 @@ namespace GeneXus.Programs {
 		/// </summary>
 		private GeneXus.Http.Server.GxHttpResponse AV28HttpResponse ;
 		private GxFile AV11TextFile ;
-		/// <summary>
-		/// Holds the return value of SetCookie. Nothing in this file reads it.
-		/// </summary>
-		private short gxcookieaux ;
 		/// <summary>
 		/// Read in webExecute to decide whether the first request parameter still needs to be read.
 		/// Nothing here assigns it, so it stays zero on a fresh instance.
@@ -698,7 +693,6 @@ namespace GeneXus.Programs {
 		private DateTime A993INT_UploadFecha ;
 		private DateTime A961INT_SIIFecha ;
 		private DateTime A1203INT_TGT_AaK ;
-		private bool GXt_boolean1 ;
 		private bool entryPointCalled ;
 		/// <summary>
 		/// Flag named for returning inside a sub-routine.

@@ -80,11 +80,7 @@ public partial class int_postventawwexportcsv : GXWebProcedure, System.Web.Sessi
    /// </summary>
    void executePrivate( )
    {
-      // The authorization call returns through an out parameter, so the result passes through the
-      // temporary GXt_boolean1 and is then copied back into AV8IsAuthorized.
-      GXt_boolean1 = AV8IsAuthorized;
-      new GeneXus.Programs.wwpbaseobjects.secgamisauthbyfunctionalitykey(context ).execute( "int_postventaww_Execute", out  GXt_boolean1) ;
-      AV8IsAuthorized = GXt_boolean1;
+      new GeneXus.Programs.wwpbaseobjects.secgamisauthbyfunctionalitykey(context ).execute( "int_postventaww_Execute", out  AV8IsAuthorized) ;
       // An unauthorized user gets no file at all: the whole block is skipped and only the redirect
       // check and cleanup run.
       if ( AV8IsAuthorized )

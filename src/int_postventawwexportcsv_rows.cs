@@ -490,13 +490,11 @@ namespace GeneXus.Programs {
                   }
                   if ( StringUtil.StrCmp(AV18ColumnsSelector_Column.gxTpr_Columnname, "tbCountry") == 0 )
                   {
-                     GXt_char2 = AV15TextFileLine;
                      new GeneXus.Programs.wwpbaseobjects.wwp_export_securetext(context ).execute(  StringUtil.StringReplace( A1tbCountry, ";", ","), out  GXt_char2) ;
                      AV15TextFileLine += GXt_char2;
                   }
                   else if ( StringUtil.StrCmp(AV18ColumnsSelector_Column.gxTpr_Columnname, "CCSGrupoID") == 0 )
                   {
-                     GXt_char2 = AV15TextFileLine;
                      new GeneXus.Programs.wwpbaseobjects.wwp_export_securetext(context ).execute(  StringUtil.StringReplace( A2CCSGrupoID, ";", ","), out  GXt_char2) ;
                      AV15TextFileLine += GXt_char2;
                   }
@@ -510,61 +508,51 @@ namespace GeneXus.Programs {
                   }
                   else if ( StringUtil.StrCmp(AV18ColumnsSelector_Column.gxTpr_Columnname, "INT_TipoDocto") == 0 )
                   {
-                     GXt_char2 = AV15TextFileLine;
                      new GeneXus.Programs.wwpbaseobjects.wwp_export_securetext(context ).execute(  StringUtil.StringReplace( A544INT_TipoDocto, ";", ","), out  GXt_char2) ;
                      AV15TextFileLine += GXt_char2;
                   }
                   else if ( StringUtil.StrCmp(AV18ColumnsSelector_Column.gxTpr_Columnname, "INT_Numero") == 0 )
                   {
-                     GXt_char2 = AV15TextFileLine;
                      new GeneXus.Programs.wwpbaseobjects.wwp_export_securetext(context ).execute(  StringUtil.StringReplace( A416INT_Numero, ";", ","), out  GXt_char2) ;
                      AV15TextFileLine += GXt_char2;
                   }
                   else if ( StringUtil.StrCmp(AV18ColumnsSelector_Column.gxTpr_Columnname, "INT_Rut") == 0 )
                   {
-                     GXt_char2 = AV15TextFileLine;
                      new GeneXus.Programs.wwpbaseobjects.wwp_export_securetext(context ).execute(  StringUtil.StringReplace( A545INT_Rut, ";", ","), out  GXt_char2) ;
                      AV15TextFileLine += GXt_char2;
                   }
                   else if ( StringUtil.StrCmp(AV18ColumnsSelector_Column.gxTpr_Columnname, "INT_CCSNombre") == 0 )
                   {
-                     GXt_char2 = AV15TextFileLine;
                      new GeneXus.Programs.wwpbaseobjects.wwp_export_securetext(context ).execute(  StringUtil.StringReplace( A960INT_CCSNombre, ";", ","), out  GXt_char2) ;
                      AV15TextFileLine += GXt_char2;
                   }
                   else if ( StringUtil.StrCmp(AV18ColumnsSelector_Column.gxTpr_Columnname, "INT_CCSEmpresa") == 0 )
                   {
-                     GXt_char2 = AV15TextFileLine;
                      new GeneXus.Programs.wwpbaseobjects.wwp_export_securetext(context ).execute(  StringUtil.StringReplace( A962INT_CCSEmpresa, ";", ","), out  GXt_char2) ;
                      AV15TextFileLine += GXt_char2;
                   }
                   else if ( StringUtil.StrCmp(AV18ColumnsSelector_Column.gxTpr_Columnname, "INT_Nombres") == 0 )
                   {
-                     GXt_char2 = AV15TextFileLine;
                      new GeneXus.Programs.wwpbaseobjects.wwp_export_securetext(context ).execute(  StringUtil.StringReplace( A417INT_Nombres, ";", ","), out  GXt_char2) ;
                      AV15TextFileLine += GXt_char2;
                   }
                   else if ( StringUtil.StrCmp(AV18ColumnsSelector_Column.gxTpr_Columnname, "INT_ClienteNORA") == 0 )
                   {
-                     GXt_char2 = AV15TextFileLine;
                      new GeneXus.Programs.wwpbaseobjects.wwp_export_securetext(context ).execute(  StringUtil.StringReplace( A546INT_ClienteNORA, ";", ","), out  GXt_char2) ;
                      AV15TextFileLine += GXt_char2;
                   }
                   else if ( StringUtil.StrCmp(AV18ColumnsSelector_Column.gxTpr_Columnname, "INT_Apellidos") == 0 )
                   {
-                     GXt_char2 = AV15TextFileLine;
                      new GeneXus.Programs.wwpbaseobjects.wwp_export_securetext(context ).execute(  StringUtil.StringReplace( A418INT_Apellidos, ";", ","), out  GXt_char2) ;
                      AV15TextFileLine += GXt_char2;
                   }
                   else if ( StringUtil.StrCmp(AV18ColumnsSelector_Column.gxTpr_Columnname, "INT_NombreEmpresa") == 0 )
                   {
-                     GXt_char2 = AV15TextFileLine;
                      new GeneXus.Programs.wwpbaseobjects.wwp_export_securetext(context ).execute(  StringUtil.StringReplace( A419INT_NombreEmpresa, ";", ","), out  GXt_char2) ;
                      AV15TextFileLine += GXt_char2;
                   }
                   else if ( StringUtil.StrCmp(AV18ColumnsSelector_Column.gxTpr_Columnname, "INT_Correo") == 0 )
                   {
-                     GXt_char2 = AV15TextFileLine;
                      new GeneXus.Programs.wwpbaseobjects.wwp_export_securetext(context ).execute(  StringUtil.StringReplace( A420INT_Correo, ";", ","), out  GXt_char2) ;
                      AV15TextFileLine += GXt_char2;
                   }
@@ -625,13 +613,11 @@ namespace GeneXus.Programs {
                   }
                   else if ( StringUtil.StrCmp(AV18ColumnsSelector_Column.gxTpr_Columnname, "INT_UploadHora") == 0 )
                   {
-                     GXt_char2 = AV15TextFileLine;
                      new GeneXus.Programs.wwpbaseobjects.wwp_export_securetext(context ).execute(  StringUtil.StringReplace( A994INT_UploadHora, ";", ","), out  GXt_char2) ;
                      AV15TextFileLine += GXt_char2;
                   }
                   else if ( StringUtil.StrCmp(AV18ColumnsSelector_Column.gxTpr_Columnname, "INT_VIN") == 0 )
                   {
-                     GXt_char2 = AV15TextFileLine;
                      new GeneXus.Programs.wwpbaseobjects.wwp_export_securetext(context ).execute(  StringUtil.StringReplace( A426INT_VIN, ";", ","), out  GXt_char2) ;
                      AV15TextFileLine += GXt_char2;
                   }
@@ -641,56 +627,47 @@ namespace GeneXus.Programs {
                   }
                   else if ( StringUtil.StrCmp(AV18ColumnsSelector_Column.gxTpr_Columnname, "INT_SFID") == 0 )
                   {
-                     GXt_char2 = AV15TextFileLine;
                      new GeneXus.Programs.wwpbaseobjects.wwp_export_securetext(context ).execute(  StringUtil.StringReplace( A1269INT_SFID, ";", ","), out  GXt_char2) ;
                      AV15TextFileLine += GXt_char2;
                   }
                   else if ( StringUtil.StrCmp(AV18ColumnsSelector_Column.gxTpr_Columnname, "INT_Giro") == 0 )
                   {
-                     GXt_char2 = AV15TextFileLine;
                      new GeneXus.Programs.wwpbaseobjects.wwp_export_securetext(context ).execute(  StringUtil.StringReplace( A577INT_Giro, ";", ","), out  GXt_char2) ;
                      AV15TextFileLine += GXt_char2;
                   }
                   else if ( StringUtil.StrCmp(AV18ColumnsSelector_Column.gxTpr_Columnname, "INT_TelefonoFijo") == 0 )
                   {
-                     GXt_char2 = AV15TextFileLine;
                      new GeneXus.Programs.wwpbaseobjects.wwp_export_securetext(context ).execute(  StringUtil.StringReplace( A421INT_TelefonoFijo, ";", ","), out  GXt_char2) ;
                      AV15TextFileLine += GXt_char2;
                   }
                   else if ( StringUtil.StrCmp(AV18ColumnsSelector_Column.gxTpr_Columnname, "INT_TelefonoCelular") == 0 )
                   {
-                     GXt_char2 = AV15TextFileLine;
                      new GeneXus.Programs.wwpbaseobjects.wwp_export_securetext(context ).execute(  StringUtil.StringReplace( A422INT_TelefonoCelular, ";", ","), out  GXt_char2) ;
                      AV15TextFileLine += GXt_char2;
                   }
                   else if ( StringUtil.StrCmp(AV18ColumnsSelector_Column.gxTpr_Columnname, "INT_DireccionCompleta") == 0 )
                   {
                      AV31NewLine = StringUtil.Chr( 10);
-                     GXt_char2 = AV15TextFileLine;
                      new GeneXus.Programs.wwpbaseobjects.wwp_export_securetext(context ).execute(  StringUtil.StringReplace( StringUtil.StringReplace( A423INT_DireccionCompleta, ";", ","), AV31NewLine, " "), out  GXt_char2) ;
                      AV15TextFileLine += GXt_char2;
                   }
                   else if ( StringUtil.StrCmp(AV18ColumnsSelector_Column.gxTpr_Columnname, "INT_Tratamiento") == 0 )
                   {
-                     GXt_char2 = AV15TextFileLine;
                      new GeneXus.Programs.wwpbaseobjects.wwp_export_securetext(context ).execute(  StringUtil.StringReplace( A817INT_Tratamiento, ";", ","), out  GXt_char2) ;
                      AV15TextFileLine += GXt_char2;
                   }
                   else if ( StringUtil.StrCmp(AV18ColumnsSelector_Column.gxTpr_Columnname, "INT_Comuna") == 0 )
                   {
-                     GXt_char2 = AV15TextFileLine;
                      new GeneXus.Programs.wwpbaseobjects.wwp_export_securetext(context ).execute(  StringUtil.StringReplace( A424INT_Comuna, ";", ","), out  GXt_char2) ;
                      AV15TextFileLine += GXt_char2;
                   }
                   else if ( StringUtil.StrCmp(AV18ColumnsSelector_Column.gxTpr_Columnname, "INT_Ciudad") == 0 )
                   {
-                     GXt_char2 = AV15TextFileLine;
                      new GeneXus.Programs.wwpbaseobjects.wwp_export_securetext(context ).execute(  StringUtil.StringReplace( A425INT_Ciudad, ";", ","), out  GXt_char2) ;
                      AV15TextFileLine += GXt_char2;
                   }
                   else if ( StringUtil.StrCmp(AV18ColumnsSelector_Column.gxTpr_Columnname, "INT_Patente") == 0 )
                   {
-                     GXt_char2 = AV15TextFileLine;
                      new GeneXus.Programs.wwpbaseobjects.wwp_export_securetext(context ).execute(  StringUtil.StringReplace( A427INT_Patente, ";", ","), out  GXt_char2) ;
                      AV15TextFileLine += GXt_char2;
                   }
@@ -700,7 +677,6 @@ namespace GeneXus.Programs {
                   }
                   else if ( StringUtil.StrCmp(AV18ColumnsSelector_Column.gxTpr_Columnname, "INT_CodigoMarca") == 0 )
                   {
-                     GXt_char2 = AV15TextFileLine;
                      new GeneXus.Programs.wwpbaseobjects.wwp_export_securetext(context ).execute(  StringUtil.StringReplace( A429INT_CodigoMarca, ";", ","), out  GXt_char2) ;
                      AV15TextFileLine += GXt_char2;
                   }
@@ -710,13 +686,11 @@ namespace GeneXus.Programs {
                   }
                   else if ( StringUtil.StrCmp(AV18ColumnsSelector_Column.gxTpr_Columnname, "INT_CodigoModelo") == 0 )
                   {
-                     GXt_char2 = AV15TextFileLine;
                      new GeneXus.Programs.wwpbaseobjects.wwp_export_securetext(context ).execute(  StringUtil.StringReplace( A431INT_CodigoModelo, ";", ","), out  GXt_char2) ;
                      AV15TextFileLine += GXt_char2;
                   }
                   else if ( StringUtil.StrCmp(AV18ColumnsSelector_Column.gxTpr_Columnname, "INT_Version") == 0 )
                   {
-                     GXt_char2 = AV15TextFileLine;
                      new GeneXus.Programs.wwpbaseobjects.wwp_export_securetext(context ).execute(  StringUtil.StringReplace( A432INT_Version, ";", ","), out  GXt_char2) ;
                      AV15TextFileLine += GXt_char2;
                   }
@@ -738,7 +712,6 @@ namespace GeneXus.Programs {
                   }
                   else if ( StringUtil.StrCmp(AV18ColumnsSelector_Column.gxTpr_Columnname, "INT_OT_Tipo") == 0 )
                   {
-                     GXt_char2 = AV15TextFileLine;
                      new GeneXus.Programs.wwpbaseobjects.wwp_export_securetext(context ).execute(  StringUtil.StringReplace( A444INT_OT_Tipo, ";", ","), out  GXt_char2) ;
                      AV15TextFileLine += GXt_char2;
                   }
@@ -748,19 +721,16 @@ namespace GeneXus.Programs {
                   }
                   else if ( StringUtil.StrCmp(AV18ColumnsSelector_Column.gxTpr_Columnname, "INT_OT_TipoHomologado") == 0 )
                   {
-                     GXt_char2 = AV15TextFileLine;
                      new GeneXus.Programs.wwpbaseobjects.wwp_export_securetext(context ).execute(  StringUtil.StringReplace( A581INT_OT_TipoHomologado, ";", ","), out  GXt_char2) ;
                      AV15TextFileLine += GXt_char2;
                   }
                   else if ( StringUtil.StrCmp(AV18ColumnsSelector_Column.gxTpr_Columnname, "INT_OT_NombreAsesor") == 0 )
                   {
-                     GXt_char2 = AV15TextFileLine;
                      new GeneXus.Programs.wwpbaseobjects.wwp_export_securetext(context ).execute(  StringUtil.StringReplace( A435INT_OT_NombreAsesor, ";", ","), out  GXt_char2) ;
                      AV15TextFileLine += GXt_char2;
                   }
                   else if ( StringUtil.StrCmp(AV18ColumnsSelector_Column.gxTpr_Columnname, "INT_OT_NombreTecnico") == 0 )
                   {
-                     GXt_char2 = AV15TextFileLine;
                      new GeneXus.Programs.wwpbaseobjects.wwp_export_securetext(context ).execute(  StringUtil.StringReplace( A436INT_OT_NombreTecnico, ";", ","), out  GXt_char2) ;
                      AV15TextFileLine += GXt_char2;
                   }
@@ -790,43 +760,36 @@ namespace GeneXus.Programs {
                   }
                   else if ( StringUtil.StrCmp(AV18ColumnsSelector_Column.gxTpr_Columnname, "INT_SeccionBase") == 0 )
                   {
-                     GXt_char2 = AV15TextFileLine;
                      new GeneXus.Programs.wwpbaseobjects.wwp_export_securetext(context ).execute(  StringUtil.StringReplace( A1197INT_SeccionBase, ";", ","), out  GXt_char2) ;
                      AV15TextFileLine += GXt_char2;
                   }
                   else if ( StringUtil.StrCmp(AV18ColumnsSelector_Column.gxTpr_Columnname, "INT_TipoFacturacion") == 0 )
                   {
-                     GXt_char2 = AV15TextFileLine;
                      new GeneXus.Programs.wwpbaseobjects.wwp_export_securetext(context ).execute(  StringUtil.StringReplace( A1198INT_TipoFacturacion, ";", ","), out  GXt_char2) ;
                      AV15TextFileLine += GXt_char2;
                   }
                   else if ( StringUtil.StrCmp(AV18ColumnsSelector_Column.gxTpr_Columnname, "INT_TGT_Marca") == 0 )
                   {
-                     GXt_char2 = AV15TextFileLine;
                      new GeneXus.Programs.wwpbaseobjects.wwp_export_securetext(context ).execute(  StringUtil.StringReplace( A1201INT_TGT_Marca, ";", ","), out  GXt_char2) ;
                      AV15TextFileLine += GXt_char2;
                   }
                   else if ( StringUtil.StrCmp(AV18ColumnsSelector_Column.gxTpr_Columnname, "INT_TGT_Color") == 0 )
                   {
-                     GXt_char2 = AV15TextFileLine;
                      new GeneXus.Programs.wwpbaseobjects.wwp_export_securetext(context ).execute(  StringUtil.StringReplace( A1205INT_TGT_Color, ";", ","), out  GXt_char2) ;
                      AV15TextFileLine += GXt_char2;
                   }
                   else if ( StringUtil.StrCmp(AV18ColumnsSelector_Column.gxTpr_Columnname, "INT_TGT_Modelo") == 0 )
                   {
-                     GXt_char2 = AV15TextFileLine;
                      new GeneXus.Programs.wwpbaseobjects.wwp_export_securetext(context ).execute(  StringUtil.StringReplace( A1202INT_TGT_Modelo, ";", ","), out  GXt_char2) ;
                      AV15TextFileLine += GXt_char2;
                   }
                   else if ( StringUtil.StrCmp(AV18ColumnsSelector_Column.gxTpr_Columnname, "INT_TGT_Motor") == 0 )
                   {
-                     GXt_char2 = AV15TextFileLine;
                      new GeneXus.Programs.wwpbaseobjects.wwp_export_securetext(context ).execute(  StringUtil.StringReplace( A1206INT_TGT_Motor, ";", ","), out  GXt_char2) ;
                      AV15TextFileLine += GXt_char2;
                   }
                   else if ( StringUtil.StrCmp(AV18ColumnsSelector_Column.gxTpr_Columnname, "INT_TGT_Version") == 0 )
                   {
-                     GXt_char2 = AV15TextFileLine;
                      new GeneXus.Programs.wwpbaseobjects.wwp_export_securetext(context ).execute(  StringUtil.StringReplace( A1204INT_TGT_Version, ";", ","), out  GXt_char2) ;
                      AV15TextFileLine += GXt_char2;
                   }

@@ -74,9 +74,7 @@ namespace GeneXus.Programs
          new GeneXus.Programs.wwpbaseobjects.wwp_columnsselector_add(context ).execute(  ref  AV16ColumnsSelector,  "INT_VIN",  "",  "VIN",  true,  "") ;
          new GeneXus.Programs.wwpbaseobjects.wwp_columnsselector_add(context ).execute(  ref  AV16ColumnsSelector,  "INT_TotalNeto",  "",  "Total Neto",  true,  "") ;
          new GeneXus.Programs.wwpbaseobjects.wwp_columnsselector_add(context ).execute(  ref  AV16ColumnsSelector,  "INT_SFID",  "",  "SF ID",  true,  "") ;
-         GXt_char2 = AV21UserCustomValue;
-         new GeneXus.Programs.wwpbaseobjects.loadcolumnsselectorstate(context ).execute(  "INT_POSTVENTAWWColumnsSelector", out  GXt_char2) ;
-         AV21UserCustomValue = GXt_char2;
+         new GeneXus.Programs.wwpbaseobjects.loadcolumnsselectorstate(context ).execute(  "INT_POSTVENTAWWColumnsSelector", out  AV21UserCustomValue) ;
          if ( ! String.IsNullOrEmpty(StringUtil.RTrim( AV21UserCustomValue)) )
          {
             AV17ColumnsSelectorAux.FromXml(AV21UserCustomValue, (GXBaseCollection<SdtMessages_Message>)(null), "", "");
