@@ -240,12 +240,12 @@ namespace GeneXus.Programs
 			AV220GXV1 = 1;
 			while ( AV220GXV1 <= AV16ColumnsSelector.gxTpr_Columns.Count )
 			{
-				AV18ColumnsSelector_Column = ((GeneXus.Programs.wwpbaseobjects.SdtWWPColumnsSelector_Column)AV16ColumnsSelector.gxTpr_Columns.Item(AV220GXV1));
+				AV18ColumnsSelector_Column = AV16ColumnsSelector.gxTpr_Columns.Item(AV220GXV1);
 				if ( AV18ColumnsSelector_Column.gxTpr_Isvisible )
 				{
 					AV15TextFileLine = AV15TextFileLine + ";" + StringUtil.StringReplace( AV18ColumnsSelector_Column.gxTpr_Displayname, ";", ",");
 				}
-				AV220GXV1 = (int)(AV220GXV1+1);
+				AV220GXV1 = AV220GXV1+1;
 			}
 			if ( StringUtil.Len( AV15TextFileLine) > 0 )
 			{

@@ -51,7 +51,7 @@ public partial class int_postventawwexportcsv : GXWebProcedure, System.Web.Sessi
       objint_postventawwexportcsv = new int_postventawwexportcsv();
       objint_postventawwexportcsv.context.SetSubmitInitialConfig(context);
       objint_postventawwexportcsv.initialize();
-      Submit( executePrivateCatch, (object)objint_postventawwexportcsv);
+      Submit( executePrivateCatch, objint_postventawwexportcsv);
    }
 
    /// <summary>
@@ -147,7 +147,7 @@ public partial class int_postventawwexportcsv : GXWebProcedure, System.Web.Sessi
       AV14Random = (int)(NumberUtil.Random( )*10000);
       // Str formats the number into eight characters padded with spaces, so Trim keeps spaces out
       // of the name. For example, 4821 becomes INT_POSTVENTAWWExportCSV-4821.csv.
-      AV12Filename = "INT_POSTVENTAWWExportCSV-" + StringUtil.Trim( StringUtil.Str( (decimal)(AV14Random), 8, 0)) + ".csv";
+      AV12Filename = "INT_POSTVENTAWWExportCSV-" + StringUtil.Trim( StringUtil.Str( AV14Random, 8, 0)) + ".csv";
       // The text file object lives in the field AV11TextFile, so later routines work with the file
       // set up here.
       AV11TextFile.Source = AV12Filename;
@@ -176,7 +176,7 @@ public partial class int_postventawwexportcsv : GXWebProcedure, System.Web.Sessi
       {
          // Items are counted from 1 here, which is why Count >= 1 guards Item(1). The same
          // variable is reused for every slot.
-         AV43GridStateDynamicFilter = ((GeneXus.Programs.wwpbaseobjects.SdtWWPGridState_DynamicFilter)AV45GridState.gxTpr_Dynamicfilters.Item(1));
+         AV43GridStateDynamicFilter = AV45GridState.gxTpr_Dynamicfilters.Item(1);
          // The selector names the chosen filter. The chain below compares it exactly with StrCmp,
          // and a selector that matches no branch leaves all fields of this slot unchanged.
          AV32DynamicFiltersSelector1 = AV43GridStateDynamicFilter.gxTpr_Selected;
@@ -299,7 +299,7 @@ public partial class int_postventawwexportcsv : GXWebProcedure, System.Web.Sessi
             AV35DynamicFiltersEnabled2 = true;
             // Overwrites the shared filter variable, so everything needed from the first filter
             // must already have been copied.
-            AV43GridStateDynamicFilter = ((GeneXus.Programs.wwpbaseobjects.SdtWWPGridState_DynamicFilter)AV45GridState.gxTpr_Dynamicfilters.Item(2));
+            AV43GridStateDynamicFilter = AV45GridState.gxTpr_Dynamicfilters.Item(2);
             AV36DynamicFiltersSelector2 = AV43GridStateDynamicFilter.gxTpr_Selected;
             // Same selector list as slot 1, but every value lands in the fields ending in 2, so
             // filters in different slots never overwrite each other.
@@ -410,7 +410,7 @@ public partial class int_postventawwexportcsv : GXWebProcedure, System.Web.Sessi
                AV39DynamicFiltersEnabled3 = true;
                // Item(3) is only reached after the Count check above, so the third position
                // exists.
-               AV43GridStateDynamicFilter = ((GeneXus.Programs.wwpbaseobjects.SdtWWPGridState_DynamicFilter)AV45GridState.gxTpr_Dynamicfilters.Item(3));
+               AV43GridStateDynamicFilter = AV45GridState.gxTpr_Dynamicfilters.Item(3);
                AV40DynamicFiltersSelector3 = AV43GridStateDynamicFilter.gxTpr_Selected;
                if ( StringUtil.StrCmp(AV40DynamicFiltersSelector3, "CCSGRUPOID") == 0 )
                {

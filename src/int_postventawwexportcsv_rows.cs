@@ -481,7 +481,7 @@ namespace GeneXus.Programs {
             AV335GXV2 = 1;
             while ( AV335GXV2 <= AV16ColumnsSelector.gxTpr_Columns.Count )
             {
-               AV18ColumnsSelector_Column = ((GeneXus.Programs.wwpbaseobjects.SdtWWPColumnsSelector_Column)AV16ColumnsSelector.gxTpr_Columns.Item(AV335GXV2));
+               AV18ColumnsSelector_Column = AV16ColumnsSelector.gxTpr_Columns.Item(AV335GXV2);
                if ( AV18ColumnsSelector_Column.gxTpr_Isvisible )
                {
                   if ( AV25VisibleColumnCount > 0 )
@@ -500,11 +500,11 @@ namespace GeneXus.Programs {
                   }
                   else if ( StringUtil.StrCmp(AV18ColumnsSelector_Column.gxTpr_Columnname, "CCSCodigo") == 0 )
                   {
-                     AV15TextFileLine += StringUtil.Str( (decimal)(A3CCSCodigo), 6, 0);
+                     AV15TextFileLine += StringUtil.Str( A3CCSCodigo, 6, 0);
                   }
                   else if ( StringUtil.StrCmp(AV18ColumnsSelector_Column.gxTpr_Columnname, "INT_Agente") == 0 )
                   {
-                     AV15TextFileLine += StringUtil.Str( (decimal)(A968INT_Agente), 6, 0);
+                     AV15TextFileLine += StringUtil.Str( A968INT_Agente, 6, 0);
                   }
                   else if ( StringUtil.StrCmp(AV18ColumnsSelector_Column.gxTpr_Columnname, "INT_TipoDocto") == 0 )
                   {
@@ -673,7 +673,7 @@ namespace GeneXus.Programs {
                   }
                   else if ( StringUtil.StrCmp(AV18ColumnsSelector_Column.gxTpr_Columnname, "INT_Kilometraje") == 0 )
                   {
-                     AV15TextFileLine += StringUtil.Str( (decimal)(A428INT_Kilometraje), 6, 0);
+                     AV15TextFileLine += StringUtil.Str( A428INT_Kilometraje, 6, 0);
                   }
                   else if ( StringUtil.StrCmp(AV18ColumnsSelector_Column.gxTpr_Columnname, "INT_CodigoMarca") == 0 )
                   {
@@ -682,7 +682,7 @@ namespace GeneXus.Programs {
                   }
                   else if ( StringUtil.StrCmp(AV18ColumnsSelector_Column.gxTpr_Columnname, "INT_AnoAaK") == 0 )
                   {
-                     AV15TextFileLine += StringUtil.Str( (decimal)(A430INT_AnoAaK), 4, 0);
+                     AV15TextFileLine += StringUtil.Str( A430INT_AnoAaK, 4, 0);
                   }
                   else if ( StringUtil.StrCmp(AV18ColumnsSelector_Column.gxTpr_Columnname, "INT_CodigoModelo") == 0 )
                   {
@@ -700,11 +700,11 @@ namespace GeneXus.Programs {
                   }
                   else if ( StringUtil.StrCmp(AV18ColumnsSelector_Column.gxTpr_Columnname, "INT_SIICodigo") == 0 )
                   {
-                     AV15TextFileLine += StringUtil.Str( (decimal)(A547INT_SIICodigo), 4, 0);
+                     AV15TextFileLine += StringUtil.Str( A547INT_SIICodigo, 4, 0);
                   }
                   else if ( StringUtil.StrCmp(AV18ColumnsSelector_Column.gxTpr_Columnname, "INT_SIIFolio") == 0 )
                   {
-                     AV15TextFileLine += StringUtil.Str( (decimal)(A548INT_SIIFolio), 12, 0);
+                     AV15TextFileLine += StringUtil.Str( A548INT_SIIFolio, 12, 0);
                   }
                   else if ( StringUtil.StrCmp(AV18ColumnsSelector_Column.gxTpr_Columnname, "INT_SIIFecha") == 0 )
                   {
@@ -717,7 +717,7 @@ namespace GeneXus.Programs {
                   }
                   else if ( StringUtil.StrCmp(AV18ColumnsSelector_Column.gxTpr_Columnname, "OTDestinosID") == 0 )
                   {
-                     AV15TextFileLine += StringUtil.Str( (decimal)(A989OTDestinosID), 4, 0);
+                     AV15TextFileLine += StringUtil.Str( A989OTDestinosID, 4, 0);
                   }
                   else if ( StringUtil.StrCmp(AV18ColumnsSelector_Column.gxTpr_Columnname, "INT_OT_TipoHomologado") == 0 )
                   {
@@ -797,9 +797,9 @@ namespace GeneXus.Programs {
                   {
                      AV15TextFileLine += context.localUtil.DToC( A1203INT_TGT_AaK, 2, "/");
                   }
-                  AV25VisibleColumnCount = (int)(AV25VisibleColumnCount+1);
+                  AV25VisibleColumnCount = AV25VisibleColumnCount+1;
                }
-               AV335GXV2 = (int)(AV335GXV2+1);
+               AV335GXV2 = AV335GXV2+1;
             }
             S182( ) ;
             if ( returnInSub )

@@ -30,7 +30,7 @@ namespace GeneXus.Programs
       {
          /* 'CHECKSTATUS' Routine */
          returnInSub = false;
-         if ( ( AV11TextFile.ErrCode != 0 ) )
+         if ( AV11TextFile.ErrCode != 0 )
          {
             AV12Filename = "";
             AV13ErrorMessage = AV11TextFile.ErrDescription;
@@ -77,7 +77,7 @@ namespace GeneXus.Programs
          new GeneXus.Programs.wwpbaseobjects.loadcolumnsselectorstate(context ).execute(  "INT_POSTVENTAWWColumnsSelector", out  AV21UserCustomValue) ;
          if ( ! String.IsNullOrEmpty(StringUtil.RTrim( AV21UserCustomValue)) )
          {
-            AV17ColumnsSelectorAux.FromXml(AV21UserCustomValue, (GXBaseCollection<SdtMessages_Message>)(null), "", "");
+            AV17ColumnsSelectorAux.FromXml(AV21UserCustomValue, null, "", "");
             new GeneXus.Programs.wwpbaseobjects.wwp_columnselector_updatecolumns(context ).execute(  ref  AV17ColumnsSelectorAux, ref  AV16ColumnsSelector) ;
          }
       }
@@ -88,18 +88,18 @@ namespace GeneXus.Programs
          returnInSub = false;
          if ( StringUtil.StrCmp(AV20Session.Get("INT_POSTVENTAWWGridState"), "") == 0 )
          {
-            AV45GridState.FromXml(new GeneXus.Programs.wwpbaseobjects.loadgridstate(context).executeUdp( "INT_POSTVENTAWWGridState"), (GXBaseCollection<SdtMessages_Message>)(null), "", "");
+            AV45GridState.FromXml(new GeneXus.Programs.wwpbaseobjects.loadgridstate(context).executeUdp( "INT_POSTVENTAWWGridState"), null, "", "");
          }
          else
          {
-            AV45GridState.FromXml(AV20Session.Get("INT_POSTVENTAWWGridState"), (GXBaseCollection<SdtMessages_Message>)(null), "", "");
+            AV45GridState.FromXml(AV20Session.Get("INT_POSTVENTAWWGridState"), null, "", "");
          }
          AV29OrderedBy = AV45GridState.gxTpr_Orderedby;
          AV30OrderedDsc = AV45GridState.gxTpr_Ordereddsc;
          AV336GXV3 = 1;
          while ( AV336GXV3 <= AV45GridState.gxTpr_Filtervalues.Count )
          {
-            AV46GridStateFilterValue = ((GeneXus.Programs.wwpbaseobjects.SdtWWPGridState_FilterValue)AV45GridState.gxTpr_Filtervalues.Item(AV336GXV3));
+            AV46GridStateFilterValue = AV45GridState.gxTpr_Filtervalues.Item(AV336GXV3);
             if ( StringUtil.StrCmp(AV46GridStateFilterValue.gxTpr_Name, "TFTBCOUNTRY") == 0 )
             {
                AV47TFtbCountry = AV46GridStateFilterValue.gxTpr_Value;
@@ -242,7 +242,7 @@ namespace GeneXus.Programs
             {
                AV211TFINT_SFID_Sel = AV46GridStateFilterValue.gxTpr_Value;
             }
-            AV336GXV3 = (int)(AV336GXV3+1);
+            AV336GXV3 = AV336GXV3+1;
          }
          S131 ();
          if (returnInSub) return;
