@@ -475,8 +475,7 @@ namespace GeneXus.Programs {
             if ( returnInSub )
             {
                pr_default.close(0);
-               returnInSub = true;
-               if (true) return;
+               return;
             }
             AV335GXV2 = 1;
             while ( AV335GXV2 <= AV16ColumnsSelector.gxTpr_Columns.Count )
@@ -805,8 +804,7 @@ namespace GeneXus.Programs {
             if ( returnInSub )
             {
                pr_default.close(0);
-               returnInSub = true;
-               if (true) return;
+               return;
             }
             AV11TextFile.WriteLine(AV15TextFileLine);
             pr_default.readNext(0);

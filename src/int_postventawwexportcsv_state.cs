@@ -43,7 +43,7 @@ namespace GeneXus.Programs
                context.wjLoc = "";
             }
             returnInSub = true;
-            if (true) return;
+            return;
          }
       }
 
