@@ -24,7 +24,7 @@ namespace GeneXus.Programs.wwpbaseobjects {
          aP1_UserCustomizationsValue = "";
          /* Using cursor P00102 */
          pr_default.execute(0, new Object[] {SignInService.UserId(), aP0_UserCustomizationsKey});
-         if ( pr_default.getStatus(0) != 101 )
+         if ( pr_default.getStatus(0) != DataStoreProvider.EndOfData )
          {
             aP1_UserCustomizationsValue = P00102_A3UserCustomizationsValue[0];
          }
